@@ -1,0 +1,15 @@
+using System.Net.Sockets;
+using System.Net.NetworkInformation;
+using System.Windows.Forms;
+using Utils;
+
+namespace Cyverix.UI.Workspace
+{
+    /// <summary>
+    /// Implementations inspect a table's type and return its details from isValid.
+    /// </summary>
+    public interface ITableTypeValidator
+    {
+        TableInfo isValid();
+    }
+}
