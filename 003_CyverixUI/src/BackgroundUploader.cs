@@ -190,7 +190,7 @@ namespace Cyverix.UI
             }
             else
             {
-                this.uploadType = ResourceType.None;
+                this.uploadType = ResourceType.Unknown;
             }
 
             this.uploadStatus = UploadEventId.NotStarted;
@@ -204,7 +204,7 @@ namespace Cyverix.UI
             else
             {
                 SpectrumServicesFactory serviceFactory = new SpectrumServicesFactory(connectionConfig);
-                this.namedResourceServiceClient = serviceFactory.CreateNamedResourceServiceClient();
+                this.namedResourceServiceClient = serviceFactory.CreateNamedResourceServiceClient(null);
             }
 
             // Set up worker thread parameters.

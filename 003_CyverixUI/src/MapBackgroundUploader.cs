@@ -182,7 +182,7 @@ namespace Cyverix.UI
                 // Deletion is not forced, so a layer still referenced by another resource stays
                 // and is logged as a failure.
                 request.ForceDeleteReferencedResource = false;
-                request.Path = PathHelper.GetPath(connectionConfig.RepositoryPath, NamedResourcePath.StandardNamedResource, layerName.Value);
+                request.Path = PathHelper.GetPath(connectionConfig.RepositoryPath, NamedResourcePath.NamedLayers, layerName.Value);
                 request.id = layerName.Value;
 
                 DeleteNamedResourceResponse response = this.namedResourceServiceClient.deleteNamedResource(request);

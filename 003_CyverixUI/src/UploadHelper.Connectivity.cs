@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Threading;
 using System.Globalization;
-using Utils;
 using Cyverix.UI.MappingServiceReference;
 using Cyverix.UI.FeatureServiceReference;
 using Cyverix.UI.NamedResourceServiceReference;
@@ -51,7 +50,7 @@ public partial class UploadHelper
 
     public void GetExistingNamedTables()
     {
-        namedTables = GetNamedResourceListByPath(NamedResourcePath.Tables);
+        namedTables = GetNamedResourceListByPath(NamedResourcePath.NamedTables);
     }
 
     private IDictionary<string, string> namedLayers;
@@ -60,7 +59,7 @@ public partial class UploadHelper
 
     public void GetExistingNamedLayers(string map)
     {
-        namedLayers = GetNamedResourceListByPath(NamedResourcePath.Layers);
+        namedLayers = GetNamedResourceListByPath(NamedResourcePath.NamedLayers);
         // Only layers whose lowered path starts with the map name plus the layer prefix are kept.
         // Keys are copied first because the dictionary cannot be changed while it is enumerated.
         string namedLayerPrefix = (map.ToLower()+UploaderConstants.LAYER_NAME_PREFIX).ToLower(CultureInfo.CurrentCulture);
@@ -79,7 +78,7 @@ public partial class UploadHelper
 
     public void GetExistingNamedMaps()
     {
-        namedMaps = GetNamedResourceListByPath(NamedResourcePath.Maps);
+        namedMaps = GetNamedResourceListByPath(NamedResourcePath.NamedMaps);
     }
     
     public bool DoesNamedMapExistInRepository(string map)

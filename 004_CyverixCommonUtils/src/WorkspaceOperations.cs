@@ -5,7 +5,6 @@ using Cyverix.Common.Utils.xml.Table;
 using System.Collections.Generic;
 using System.IO;
 using Cyverix.Common.Utils;
-using Cyverix.Common.Utils.xml.Const;
 using System.Collections;
 
 namespace Cyverix.Common.Utils
@@ -47,7 +46,7 @@ namespace Cyverix.Common.Utils
         public List<NamedResourceDefinition> GetNamedTables()
         {
             List<NamedResourceDefinition> namedTablesList = new List<NamedResourceDefinition>();
-            if ((options & WorkspaceSplitOptions.NamedTables) > 0 || (options & WorkspaceSplitOptions.Workspace) > 0)
+            if ((options & WorkspaceSplitOptions.Tables) > 0 || (options & WorkspaceSplitOptions.Workspace) > 0)
             {
                 NamedResourceDefinition nr = null;
                 AbstractDataSourceBuilder builder;
@@ -70,7 +69,7 @@ namespace Cyverix.Common.Utils
         {
             List<NamedResourceDefinition> namedResourceList = new List<NamedResourceDefinition>();
 
-            if ((options & WorkspaceSplitOptions.NamedMaps) > 0)
+            if ((options & WorkspaceSplitOptions.Maps) > 0)
             {
                 XmlNode xmlMapDefNode = workspaceDoc.DocumentElement.SelectSingleNode(UploaderConstants.XPATH_MAP_DEFINITION, nsManager);
                 IResourceBuilder mapBuilder = new NamedMapBuilder(workspaceDoc, xmlMapDefNode, mapName, connectionConfig.RepositoryPath, XmlHelper.GetLayerReferences(layers));
@@ -85,7 +84,7 @@ namespace Cyverix.Common.Utils
         {
             List<NamedResourceDefinition> namedLayerList = new List<NamedResourceDefinition>();
 
-            if ((options & WorkspaceSplitOptions.NamedLayers) > 0)
+            if ((options & WorkspaceSplitOptions.Layers) > 0)
             {
                 XmlNode xmlMapDefNode = workspaceDoc.DocumentElement.SelectSingleNode(UploaderConstants.XPATH_MAP_DEFINITION, nsManager);
                 XmlNode layerListNode = xmlMapDefNode.SelectSingleNode(UploaderConstants.XPATH_LAYER_LIST, nsManager);

@@ -21,6 +21,10 @@ namespace Cyverix.Common.Utils
 
         MapsUseNamedLayers = 16,
 
-        LayersUseNamedTables = 32
+        LayersUseNamedTables = 32,
+
+        Workspace = 64,
+
+        All = 127
     }
 }

@@ -10,6 +10,7 @@ namespace Cyverix.UI.Security
     using Cyverix.UI.Services;
     using System.Web;
     using Cyverix.UI.SecurityProductServiceReference;
+    using Cyverix.UI.AccountManagerServiceReference;
     using System;
 
     public class SecurityProvider : ISecurityProvider, IDisposable

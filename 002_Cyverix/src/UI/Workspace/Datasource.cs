@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Utils;
 
 namespace Cyverix.UI.Workspace
 {

@@ -1,7 +1,6 @@
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using Utils;
 
 namespace Cyverix.UI.Workspace
 {

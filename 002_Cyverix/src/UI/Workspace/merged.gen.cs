@@ -3,7 +3,6 @@ using System.Net.NetworkInformation;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Binary;
-using Utils;
 
 namespace Cyverix.UI.Workspace
 {
