@@ -40,6 +40,33 @@ namespace Tests
         }
     }
 
+    /// <summary>
+    /// Runs the tests that show forms on one thread, as the desktop runs the add-in's dialogs:
+    /// Mono's WinForms hands replies to the first thread that used it.
+    /// </summary>
+    public static class Ui
+    {
+        static readonly System.Collections.Concurrent.BlockingCollection<Action> work = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var thread = new System.Threading.Thread(() => { foreach (var a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+        }
+
+        public static void Run(Action test)
+        {
+            Exception error = null;
+            using (var done = new System.Threading.ManualResetEventSlim())
+            {
+                work.Add(() => { try { test(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+                done.Wait();
+            }
+            if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+        }
+    }
+
     public class AddInTests
     {
         static object CallController(string method, params Arg[] args)
@@ -59,15 +86,18 @@ namespace Tests
         [Fact]
         public void AboutDialogShowsProductAndVersion()
         {
-            using (var about = new AboutForm())
+            Ui.Run(() =>
             {
-                about.Show();
-                var texts = Flatten(about).Select(c => c.Text).ToList();
-                Assert.Contains("Spectrum Spatial Map Uploader", texts);
-                Assert.Contains(about.ProductVersion, texts);
-                Assert.Contains("Cl_ose", texts);
-                about.Close();
-            }
+                using (var about = new AboutForm())
+                {
+                    about.Show();
+                    var texts = Flatten(about).Select(c => c.Text).ToList();
+                    Assert.Contains("Spectrum Spatial Map Uploader", texts);
+                    Assert.Contains(about.ProductVersion, texts);
+                    Assert.Contains("Cl_ose", texts);
+                    about.Close();
+                }
+            });
         }
 
         static System.Collections.Generic.IEnumerable<Control> Flatten(Control c)

@@ -62,6 +62,7 @@ namespace Cyverix.UI
                 this.ChangeStatus(worker, UploadEventId.ChangePermissions);
 
                 ApplyPermissions();
+                this.WasSuccessful = true;
 
                 this.PctComplete = 100;
                 this.ChangeStatus(worker, UploadEventId.UploadSuccessful);

@@ -43,7 +43,7 @@ public partial class UploadHelper
         {
             if (DoesNamedLayerExistInRepository(namedLayer.Path))
             {
-                namedLayers.Remove(namedLayer.Name.ToLower(CultureInfo.CurrentCulture));
+                namedLayers.Remove(namedLayer.Path.ToLower(CultureInfo.CurrentCulture));
             }
         }
     }
@@ -69,7 +69,7 @@ public partial class UploadHelper
 
         foreach (string layerName in key)
         {
-            if (layerName.StartsWith(namedLayerPrefix) == false)
+            if (namedLayers[layerName].ToLower(CultureInfo.CurrentCulture).StartsWith(namedLayerPrefix) == false)
             {
                 namedLayers.Remove(layerName);
             } 

@@ -107,6 +107,7 @@ namespace Cyverix.UI.Services
                     // The counter is decremented in the completion handler; it must be incremented
                     // for every request sent or the wait below never ends.
                     responseCounter++;
+                    while (responseCounter != 0) Thread.Sleep(100); // one call at a time: concurrent async calls on one proxy hang on Mono
                 }
             }
             // Polls without a timeout; a request that never completes keeps this loop running

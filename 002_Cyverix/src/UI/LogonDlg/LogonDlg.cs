@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
+using System.Net;
 using System.ServiceModel;
+using System.Threading;
 using System.Windows.Forms;
 using Cyverix.Common.Utils;
 using Cyverix.Common.Utils.Validation;
@@ -59,28 +61,40 @@ namespace Cyverix.UI
 
             statusLbl.Text = Resources.VerifyingCredentials;
             Cursor = Cursors.WaitCursor;
-            Refresh();
-            try
+            Enabled = false;
+            Exception error = null;
+            // The server is asked off the window's thread, which keeps drawing meanwhile.
+            Thread check = new Thread(() =>
             {
-                UploadConfig.SaveConnConfigDetails(config);
-                new SpectrumServicesFactory(config).GetAuthenticationToken();
-                using (SecurityProvider securityProvider = new SecurityProvider(config))
+                try
                 {
-                    securityProvider.Decide();
+                    UploadConfig.SaveConnConfigDetails(config);
+                    new SpectrumServicesFactory(config).GetAuthenticationToken();
+                    using (SecurityProvider securityProvider = new SecurityProvider(config))
+                    {
+                        securityProvider.Decide();
+                    }
                 }
-                UploadConfig.DeleteTempConfigFile();
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+            });
+            check.Start();
+            while (!check.Join(20))
+            {
+                Application.DoEvents();
             }
-            catch (Exception ex)
+            Enabled = true;
+            statusLbl.Text = String.Empty;
+            Cursor = Cursors.Default;
+            if (error != null)
             {
                 UploadConfig.RevertUploadConfig();
-                MsgBox(GetLoginErrorMessage(ex), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MsgBox(GetLoginErrorMessage(error), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            finally
-            {
-                statusLbl.Text = String.Empty;
-                Cursor = Cursors.Default;
-            }
+            UploadConfig.DeleteTempConfigFile();
 
             Hide();
             using (MainForm mainForm = new MainForm())
@@ -95,9 +109,12 @@ namespace Cyverix.UI
         {
             if (ex is AccessDeniedException)
                 return ex.Message;
-            if (ex is System.ServiceModel.Security.MessageSecurityException)
+            HttpWebResponse response = ex is WebException ? ((WebException)ex).Response as HttpWebResponse : null;
+            if (response != null)
+                response.Close(); // frees the connection for the next try
+            if (ex is System.ServiceModel.Security.MessageSecurityException || (response != null && response.StatusCode == HttpStatusCode.Unauthorized))
                 return Resources.AuthenticationFailure;
-            if (ex is EndpointNotFoundException || ex is TimeoutException || ex is CommunicationException)
+            if (ex is WebException || ex is TimeoutException || ex is CommunicationException)
                 return Resources.CannotConnectToServer;
             return Resources.GenericUnexpectedErrorMessage;
         }
