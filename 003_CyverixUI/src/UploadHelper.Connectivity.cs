@@ -60,7 +60,7 @@ public partial class UploadHelper
     public void GetExistingNamedLayers(string map)
     {
         namedLayers = GetNamedResourceListByPath(NamedResourcePath.NamedLayers);
-        // Only layers whose lowered path starts with the map name plus the layer prefix are kept.
+        // Only layers whose lowered name starts with the map name plus the layer prefix are kept.
         // Keys are copied first because the dictionary cannot be changed while it is enumerated.
         string namedLayerPrefix = (map.ToLower()+UploaderConstants.LAYER_NAME_PREFIX).ToLower(CultureInfo.CurrentCulture);
         string[] key = new string[namedLayers.Keys.Count];
