@@ -150,7 +150,7 @@ namespace Tests
                     Assert.Equal(Resources.InvalidServerName, login("ftp:/x", "admin", "admin"));
                     Assert.Equal(Resources.AuthenticationFailure, login(server.Url, "admin", "wrong"));
                     Assert.Equal(Resources.AuthorizationFailure, login(server.Url, "viewer", "viewer"));
-                    Assert.Equal(Resources.CannotConnectToServer, login("http://127.0.0.1:1", "admin", "admin"));
+                    Assert.Equal(string.Format(Resources.CannotConnectToServer, "127.0.0.1", "http://127.0.0.1:1"), login("http://127.0.0.1:1", "admin", "admin"));
                     Assert.Equal(DialogResult.None, dlg.DialogResult);
                     Assert.NotEqual(server.Url, UploadConfig.GetConnectionConfig().Server);
 

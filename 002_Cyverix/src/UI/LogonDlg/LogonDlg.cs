@@ -91,7 +91,7 @@ namespace Cyverix.UI
             if (error != null)
             {
                 UploadConfig.RevertUploadConfig();
-                MsgBox(GetLoginErrorMessage(error), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MsgBox(String.Format(GetLoginErrorMessage(error), new Uri(server).Host, server), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             UploadConfig.DeleteTempConfigFile();
