@@ -84,6 +84,23 @@ namespace Tests
         }
 
         [Fact]
+        public void MenuStringsPassOverSettingsWithoutKey()
+        {
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "uploader.config");
+            string saved = File.ReadAllText(config);
+            try
+            {
+                File.WriteAllText(config, saved.Replace("<appSettings>", "<appSettings>\n    <clear />"));
+                typeof(Cyverix.UI.Controller).GetField("userLang", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, "");
+                Assert.Equal("About..", Cyverix.UI.Controller.GetResItemStr("MB_MNU_ABOUT"));
+            }
+            finally
+            {
+                File.WriteAllText(config, saved);
+            }
+        }
+
+        [Fact]
         public void AboutDialogShowsProductAndVersion()
         {
             Ui.Run(() =>

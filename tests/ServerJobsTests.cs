@@ -22,6 +22,7 @@ namespace Tests
     public class SpatialServer : IDisposable
     {
         public readonly string Url, DataDir;
+        public readonly List<string> Requests = new List<string>();
         readonly Process process;
 
         public SpatialServer()
@@ -36,7 +37,7 @@ namespace Tests
             process = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\"",
                 Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SpatialServer.exe"), port, DataDir))
             { UseShellExecute = false, RedirectStandardOutput = true });
-            process.OutputDataReceived += (s, e) => { };
+            process.OutputDataReceived += (s, e) => { lock (Requests) Requests.Add(e.Data); };
             process.BeginOutputReadLine();
             for (int i = 0; i < 100; i++)
             {
@@ -118,6 +119,14 @@ namespace Tests
             wrong.Response.Close();
             var denied = Assert.Throws<AccessDeniedException>(() => { using (var s = new SecurityProvider(server.Settings("viewer", "viewer"))) s.Decide(); });
             Assert.Equal(Resources.AuthorizationFailure, denied.Message);
+        }
+
+        [Fact]
+        public void FeatureServiceClientIsMadeWithItsAsyncOperations()
+        {
+            var client = new SpectrumServicesFactory(server.Settings("admin", "admin")).CreateFeatureServiceInterfaceClient(null);
+            client.ChannelFactory.CreateChannel();
+            client.Abort();
         }
 
         static T Field<T>(Form form, string name)
@@ -236,6 +245,7 @@ namespace Tests
                     Wait(form);
                     Assert.Equal(Resources.MAINFORM_MAPNAME_OVERRIDE, asked[0]);
                     Assert.Equal(Resources.UploadSuccessful, form.Outcome);
+                    lock (server.Requests) Assert.Contains(server.Requests, r => r != null && r.EndsWith("ClearCacheService 200 clearCache"));
                     Assert.DoesNotContain("SampleMap_NM_parcels", File.ReadAllText(server.Resource("/Samples/NamedMaps/SampleMap")));
                     Assert.False(File.Exists(server.Resource("/Samples/NamedLayers/SampleMap_NM_parcels")));
                     Assert.True(File.Exists(server.Resource("/Samples/NamedLayers/SampleMap_NM_roads")));

@@ -69,5 +69,11 @@ namespace Tests
             Assert.Throws<InvalidResourceNameException>(() => UploadHelper.EnsureValidResourceNameChars("trail "));
             Assert.Throws<InvalidResourceNameException>(() => UploadHelper.EnsureValidResourceNameChars(""));
         }
+
+        [Fact]
+        public void TableTypeEndsAtASpaceWhenNoLineBreakFollows()
+        {
+            Assert.Equal("NATIVE", Cyverix.UI.MiProLib.TeltaTroTableHeader.GetTabFileType("!table\n!version 300\n\nDefinition Table\n  Type NATIVE Charset \"WindowsLatin1\""));
+        }
     }
 }

@@ -148,7 +148,7 @@ namespace TeltaTro.MiPro.Interop
 
             // A file name with a .dll or .exe extension is reduced to its simple name and resolved
             // by the loader's probing, not by path.
-            if (assemblyName.EndsWith(".dll")||assemblyName.EndsWith(".exe"))            
+            if (assemblyName.EndsWith(".dll", StringComparison.OrdinalIgnoreCase)||assemblyName.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))            
             {                
                 assemName = Path.GetFileNameWithoutExtension(assemblyName);
             }

@@ -222,6 +222,7 @@ namespace TeltaTro.MiPro.Interop
                 if (currThreadId == _creationThreadId)
                 {
                     _teltatro.UnregisterCallback(_teltatroCallback);
+                    _teltatroCallback = null;
                 }
             }
             // Setting the stores directly bypasses the event accessors, so the host's event mask

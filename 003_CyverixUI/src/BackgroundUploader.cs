@@ -295,6 +295,10 @@ namespace Cyverix.UI
             // Fires whether the work succeeded, failed or was cancelled; callers read
             // WasSuccessful and LastException to tell which.
             this.PctComplete = 100;
+            if (e.Error != null)
+            {
+                this.lastException = e.Error;
+            }
 
             if (UploadChangeHandler != null)
             {

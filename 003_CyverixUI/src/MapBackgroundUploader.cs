@@ -76,11 +76,12 @@ namespace Cyverix.UI
                     updateResponse = this.namedResourceServiceClient.updateNamedResource(request);
                 }
 
-                // Report the legend cache status
+                // Clear the legend cache of the replaced map and report its status
                 if (m_bMapExists)
                 {
                     this.PctComplete = 75;
                     this.ChangeStatus(worker, UploadEventId.ClearingLegendCache);
+                    ClearLegendCache(worker, requestedPath);
                 }
                 
                 this.PctComplete = 90;
@@ -115,7 +116,7 @@ namespace Cyverix.UI
                 }
                 else
                 {
-                    this.ChangeStatus(worker, UploadEventId.CommunicationError, udtex.InnerException);
+                    this.ChangeStatus(worker, UploadEventId.CommunicationError, udtex);
                 }
             }
             catch (TimeoutException tex)
@@ -123,7 +124,7 @@ namespace Cyverix.UI
                 this.PctComplete = 100;
                 this.LastException = tex;
                 this.namedResourceServiceClient.Abort();
-                this.ChangeStatus(worker, UploadEventId.TimeoutError, tex.InnerException);
+                this.ChangeStatus(worker, UploadEventId.TimeoutError, tex);
             }
             catch (Exception ex)
             {

@@ -71,15 +71,13 @@ namespace Cyverix.UI
             {
                 this.LastException = udtex;
                 this.PctComplete = 100;
-                // Only the inner exception is reported, which is often null; then the message is
-                // empty while LastException keeps the full error.
-                this.ChangeStatus(worker, UploadEventId.CommunicationError, udtex.InnerException);
+                this.ChangeStatus(worker, UploadEventId.CommunicationError, udtex);
             }
             catch (TimeoutException tex)
             {
                 this.PctComplete = 100;
                 this.LastException = tex;
-                this.ChangeStatus(worker, UploadEventId.TimeoutError, tex.InnerException);
+                this.ChangeStatus(worker, UploadEventId.TimeoutError, tex);
             }
             catch (ChangePermissionException  cpex) {
                 this.PctComplete = 100;

@@ -118,6 +118,7 @@ public partial class UploadHelper
         // completion handler clears the flag or an error is recorded, sending keep-alive events
         // meanwhile.
         m_asyncOpWait = true;
+        m_listNamedResourceResponse = null;
         nrsClient.listNamedResourcesAsync(listNamedResourceRequest);
         m_lastException = null;
         while(m_asyncOpWait && m_lastException == null)
@@ -126,8 +127,7 @@ public partial class UploadHelper
             Thread.Sleep(200);
         }
 
-        // This reads the last stored response, so a failed call can return the previous listing's
-        // results.
+        // The response was cleared before the call, so a failed call gives an empty list.
         if (m_listNamedResourceResponse != null)
         {
             if (m_listNamedResourceResponse.NamedResource != null)

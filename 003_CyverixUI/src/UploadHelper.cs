@@ -843,6 +843,10 @@ public partial class UploadHelper : IDisposable
                     m_mapUploader = null;
                     m_permissionsWorker = null;
                     m_layerUploaders.Clear();
+                    // The stopped workers leave the list too, so the remaining tables are still
+                    // counted and started by StartTableUpload.
+                    foreach (string key in m_uploaders.Keys.Except(m_tableUploaders.Keys).ToList())
+                        m_uploaders.Remove(key);
                 }
                 else if (uploader.UploadType == ResourceType.Layer)
                 {
@@ -954,11 +958,10 @@ public partial class UploadHelper : IDisposable
 
     private bool StartLayerUpload()
     {
-        if (this.m_IsTableUploadSelected)
+        if (this.m_layerUploaders.Count > 0)
         {
-            // True while more uploads remain than the map and permissions workers alone. This only
-            // holds when tables run first, because layers are started only on this path when
-            // tables are selected.
+            // True while more uploads remain than the map and permissions workers alone. Tables,
+            // when selected, are started first by StartTableUpload.
             if (this.m_cScheduledUploads > (this.m_uploaders.Count - this.m_tableUploaders.Count - this.m_layerUploaders.Count))
             {
                 return true;

@@ -109,6 +109,7 @@ namespace SpatialServer
                 case "/productapi/SecurityProductService": service = Account; break;
                 case "/soap/NamedResourceService": service = Repository.Handle; break;
                 case "/managers/AclManagerService": service = Acl.Handle; break;
+                case "/connect/services/soap/ClearCacheService": service = ClearCache; break;
                 default: return Send(ctx, 404, "text/plain", "Not found");
             }
             XmlDocument request = new XmlDocument();
@@ -217,6 +218,17 @@ namespace SpatialServer
             {
                 Add(roles, "role", null).InnerText = role.InnerText;
             }
+        }
+
+        /// <summary>clearCache(cacheName, mapName): this stand-in draws no legends and keeps no cache, so the cache of any named map it holds counts as cleared.</summary>
+        static void ClearCache(XmlElement op, XmlElement body)
+        {
+            if (op.LocalName != "clearCache")
+            {
+                throw new SoapFault("Unknown operation " + op.LocalName);
+            }
+            bool known = File.Exists(Repository.FileOf(Repository.Normalize(Text(op, "mapName"))));
+            Add(Add(body, "ns:clearCacheResponse", "http://clearcache.connect.dcg.g1.com/"), "return", null).InnerText = known ? "Legend cache cleared." : "Legend cache not cleared.";
         }
 
         public static XmlDocument LoadData(string file)

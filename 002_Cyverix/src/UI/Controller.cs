@@ -49,6 +49,7 @@ namespace Cyverix.UI
             // The host passes a native window handle, which is wrapped so the dialog is modal to
             // that window.
             aboutBoxDlg.ShowDialog(GetWindowWrapper(hMainWnd));
+            aboutBoxDlg.Dispose();
 
             return true;
         }
@@ -67,6 +68,7 @@ namespace Cyverix.UI
                 "Cyverix.UI.LogonDlg");
 
             logonDlg.ShowDialog(GetWindowWrapper(hMainWnd));
+            logonDlg.Dispose();
 
             return true;
         }
@@ -99,9 +101,8 @@ namespace Cyverix.UI
                 foreach (var ns in langNodes)
                 {
                     XAttribute langTag = ns.Attribute("key");
-                    // langTag.Value assumes that every element under appSettings has a "key"
-                    // attribute. An element without one throws a NullReferenceException.
-                    if (Constants.UserLang == langTag.Value)
+                    // An element without a "key" attribute, such as clear, is passed over.
+                    if (langTag != null && Constants.UserLang == langTag.Value)
                     {
                         XAttribute lang = ns.Attribute("value");
                         userLang = lang.Value;

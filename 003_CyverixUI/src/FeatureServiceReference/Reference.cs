@@ -1747,7 +1747,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "ponse")]
         searchWithinDistanceResponse1 searchWithinDistance(searchWithinDistance request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinDistance", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinDistanceRes" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinDistance", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinDistanceRes" +
             "ponse")]
         System.IAsyncResult BeginsearchWithinDistance(searchWithinDistance request, System.AsyncCallback callback, object asyncState);
         
@@ -1756,7 +1756,7 @@ namespace Cyverix.UI.FeatureServiceReference {
         [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchBySQL", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchBySQLResponse")]
         searchBySQLResponse1 searchBySQL(searchBySQL request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchBySQL", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchBySQLResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchBySQL", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchBySQLResponse")]
         System.IAsyncResult BeginsearchBySQL(searchBySQL request, System.AsyncCallback callback, object asyncState);
         
         searchBySQLResponse1 EndsearchBySQL(System.IAsyncResult result);
@@ -1765,7 +1765,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "")]
         listTableNamesResponse1 listTableNames(listTableNames request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/listTableNames", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/listTableNamesResponse" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/listTableNames", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/listTableNamesResponse" +
             "")]
         System.IAsyncResult BeginlistTableNames(listTableNames request, System.AsyncCallback callback, object asyncState);
         
@@ -1775,7 +1775,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "")]
         searchNearestResponse1 searchNearest(searchNearest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchNearest", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchNearestResponse" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchNearest", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchNearestResponse" +
             "")]
         System.IAsyncResult BeginsearchNearest(searchNearest request, System.AsyncCallback callback, object asyncState);
         
@@ -1784,7 +1784,7 @@ namespace Cyverix.UI.FeatureServiceReference {
         [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchById", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchByIdResponse")]
         searchByIdResponse1 searchById(searchById request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchById", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchByIdResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchById", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchByIdResponse")]
         System.IAsyncResult BeginsearchById(searchById request, System.AsyncCallback callback, object asyncState);
         
         searchByIdResponse1 EndsearchById(System.IAsyncResult result);
@@ -1793,7 +1793,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "sponse")]
         searchNearestEdgeResponse1 searchNearestEdge(searchNearestEdge request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchNearestEdge", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchNearestEdgeRe" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchNearestEdge", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchNearestEdgeRe" +
             "sponse")]
         System.IAsyncResult BeginsearchNearestEdge(searchNearestEdge request, System.AsyncCallback callback, object asyncState);
         
@@ -1803,7 +1803,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "onse")]
         searchAtPointResponse1 searchAtPoint(searchAtPoint request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchAtPoint", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchAtPointResp" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchAtPoint", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchAtPointResp" +
             "onse")]
         System.IAsyncResult BeginsearchAtPoint(searchAtPoint request, System.AsyncCallback callback, object asyncState);
         
@@ -1813,7 +1813,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "nse")]
         searchIntersectsResponse1 searchIntersects(searchIntersects request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchIntersects", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchIntersectsRespo" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchIntersects", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchIntersectsRespo" +
             "nse")]
         System.IAsyncResult BeginsearchIntersects(searchIntersects request, System.AsyncCallback callback, object asyncState);
         
@@ -1824,7 +1824,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "Response")]
         searchEnvelopeIntersectsResponse1 searchEnvelopeIntersects(searchEnvelopeIntersects request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchEnvelopeIntersect" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchEnvelopeIntersect" +
             "s", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchEnvelopeIntersects" +
             "Response")]
         System.IAsyncResult BeginsearchEnvelopeIntersects(searchEnvelopeIntersects request, System.AsyncCallback callback, object asyncState);
@@ -1835,7 +1835,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "")]
         describeTableResponse1 describeTable(describeTable request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/describeTable", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/describeTableResponse" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/describeTable", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/describeTableResponse" +
             "")]
         System.IAsyncResult BegindescribeTable(describeTable request, System.AsyncCallback callback, object asyncState);
         
@@ -1845,7 +1845,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "sponse")]
         searchWithinPolygonResponse1 searchWithinPolygon(searchWithinPolygon request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinPolygon", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinPolygonRe" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinPolygon", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinPolygonRe" +
             "sponse")]
         System.IAsyncResult BeginsearchWithinPolygon(searchWithinPolygon request, System.AsyncCallback callback, object asyncState);
         
@@ -1856,7 +1856,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "opeResponse")]
         searchIntersectsEnvelopeResponse1 searchIntersectsEnvelope(searchIntersectsEnvelope request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchIntersectsEnvelo" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchIntersectsEnvelo" +
             "pe", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchIntersectsEnvel" +
             "opeResponse")]
         System.IAsyncResult BeginsearchIntersectsEnvelope(searchIntersectsEnvelope request, System.AsyncCallback callback, object asyncState);
@@ -1867,7 +1867,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "nse")]
         insertFeaturesResponse1 insertFeatures(insertFeatures request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://FeatureManipulationService.org/FeatureServiceInterface/insertFeatures", ReplyAction="http://FeatureManipulationService.org/FeatureServiceInterface/insertFeaturesRespo" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://FeatureManipulationService.org/FeatureServiceInterface/insertFeatures", ReplyAction="http://FeatureManipulationService.org/FeatureServiceInterface/insertFeaturesRespo" +
             "nse")]
         System.IAsyncResult BegininsertFeatures(insertFeatures request, System.AsyncCallback callback, object asyncState);
         
@@ -1877,7 +1877,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "")]
         listFeaturesResponse1 listFeatures(listFeatures request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://FeatureManipulationService.org/FeatureServiceInterface/listFeatures", ReplyAction="http://FeatureManipulationService.org/FeatureServiceInterface/listFeaturesResponse" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://FeatureManipulationService.org/FeatureServiceInterface/listFeatures", ReplyAction="http://FeatureManipulationService.org/FeatureServiceInterface/listFeaturesResponse" +
             "")]
         System.IAsyncResult BeginlistFeatures(listFeatures request, System.AsyncCallback callback, object asyncState);
         
@@ -1887,7 +1887,7 @@ namespace Cyverix.UI.FeatureServiceReference {
             "eResponse")]
         searchWithinEnvelopeResponse1 searchWithinEnvelope(searchWithinEnvelope request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinEnvelope", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinEnvelop" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinEnvelope", ReplyAction="http://SpatialManipulationService.org/FeatureServiceInterface/searchWithinEnvelop" +
             "eResponse")]
         System.IAsyncResult BeginsearchWithinEnvelope(searchWithinEnvelope request, System.AsyncCallback callback, object asyncState);
         

@@ -106,13 +106,13 @@ namespace Cyverix.UI.Services
                     client.getEntityOverridesAsync(r.name, r.readOnly, r);
                     // The counter is decremented in the completion handler; it must be incremented
                     // for every request sent or the wait below never ends.
-                    responseCounter++;
-                    while (responseCounter != 0) Thread.Sleep(100); // one call at a time: concurrent async calls on one proxy hang on Mono
+                    Interlocked.Increment(ref responseCounter);
+                    while (Volatile.Read(ref responseCounter) != 0) Thread.Sleep(100); // one call at a time: concurrent async calls on one proxy hang on Mono
                 }
             }
             // Polls without a timeout; a request that never completes keeps this loop running
             // indefinitely.
-            while (responseCounter != 0)
+            while (Volatile.Read(ref responseCounter) != 0)
             {
                 Thread.Sleep(100); 
             }
@@ -127,9 +127,8 @@ namespace Cyverix.UI.Services
             {
                 if (!IgnoreRole(r))
                 {                
-                    // A role whose request failed has no entry here, and the dictionary indexer
-                    // then throws KeyNotFoundException.
-                    aceArr = entityOverrides[r.name];                    
+                    // A role whose request failed has no entry here and is skipped.
+                    entityOverrides.TryGetValue(r.name, out aceArr);
                     if (aceArr != null)
                     {
                         matchFound = false;
@@ -172,22 +171,29 @@ namespace Cyverix.UI.Services
         #region IDisposable Members
         public void Dispose()
         {
-           
+            if (client.State == CommunicationState.Faulted)
+            {
+                client.Abort();
+            }
+            else
+            {
+                client.Close();
+            }
         }
         #endregion
                
         private void client_getEntityOverridesCompleted(object sender, getEntityOverridesCompletedEventArgs e)
         {
             AclManagerServiceClient client = sender as AclManagerServiceClient;
-            // Decremented before the result is handled so an exception below still releases the
-            // waiting loop.
-            responseCounter--;
             try
             {
                 if (e.Error == null)
                 {
                     RoleDescriptor roleDescriptor = (RoleDescriptor)e.UserState;
-                    entityOverrides.Add(roleDescriptor.name, e.Result);                                        
+                    lock (entityOverrides)
+                    {
+                        entityOverrides.Add(roleDescriptor.name, e.Result);
+                    }
                 }
                 else
                 {
@@ -203,7 +209,15 @@ namespace Cyverix.UI.Services
             }
             catch (Exception ex)
             {
-                throw new ChangePermissionException(ex.Message, ex);
+                // Thrown here it would end the callback thread, so it is reported like a failed
+                // request.
+                ReportServiceClientException(ex);
+            }
+            finally
+            {
+                // Decremented only once the result is stored, so the waiting loop sees it, and
+                // also after an exception so the loop is still released.
+                Interlocked.Decrement(ref responseCounter);
             }
         }
 

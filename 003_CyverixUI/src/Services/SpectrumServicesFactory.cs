@@ -35,6 +35,7 @@ namespace Cyverix.UI.Services
         private const string SPATIAL_CONNECTION_MANAGER_SERVICE_URL = @"/managers/SpatialConnectionManager";
         private const string CLEAR_CACHE_SERVICE_URL = @"/connect/services/soap/ClearCacheService";
         private const string FEATURE_SERVICE_URL = @"/soap/FeatureService";
+        private const string MAPPING_SERVICE_URL = @"/soap/MappingService";
         private const string TOKEN_SERVICE_MANAGER_URL = @"/security/TokenManagerService";
 
         private ConnectionConfig connectionConfig;
@@ -99,8 +100,7 @@ namespace Cyverix.UI.Services
 
         public MappingServiceInterfaceClient CreateMappingServiceInterfaceClient(EventHandler<listNamedMapsCompletedEventArgs> eventHandler)
         {
-            // Uses the feature service path for the mapping client.
-            MappingServiceInterfaceClient client = new MappingServiceInterfaceClient(GetBasicHttpBinding(), GetEndpointAddress(FEATURE_SERVICE_URL));
+            MappingServiceInterfaceClient client = new MappingServiceInterfaceClient(GetBasicHttpBinding(), GetEndpointAddress(MAPPING_SERVICE_URL));
             AuthenticationSingleton authInstance = AuthenticationSingleton.Instance;
             client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", authInstance.Token)));
             if (eventHandler != null)
@@ -175,8 +175,17 @@ namespace Cyverix.UI.Services
             TokenManagerServiceClient client = CreateTokenManagerServiceClient();
             // Requests a token with an expiry argument of 720; the server decides what unit that
             // is in.
-            tokenInfo tokenInfo = client.getAccessExpiringToken(720L);
-            return tokenInfo.token;
+            try
+            {
+                tokenInfo tokenInfo = client.getAccessExpiringToken(720L);
+                client.Close();
+                return tokenInfo.token;
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
         }
     }
 }

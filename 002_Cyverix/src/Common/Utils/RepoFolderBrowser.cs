@@ -93,9 +93,9 @@ namespace Cyverix.Common.Utils
                     throw new CyverixExpectedUserException(Cyverix.UI.Properties.Resources.GenericUnexpectedErrorMessage, e);
                 }
 
-                // Set only after a response arrives, so a failed request leaves the list null and
-                // the next call retries.
-                resources = new List<string>();
+                // Set only after the reply is read, so a failed request or an unreadable reply
+                // leaves the list null and the next call retries.
+                var folders = new List<string>();
 
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
@@ -106,7 +106,7 @@ namespace Cyverix.Common.Utils
 
                         for (int i = 0; i < obj.details.content.Length; i++)
                         {
-                            resources.Add(obj.details.content[i].name);
+                            folders.Add(obj.details.content[i].name);
                         }
                     }
                 }
@@ -116,6 +116,8 @@ namespace Cyverix.Common.Utils
                     Console.WriteLine(String.Format("Status Code: {0}, Status Description: {1}",
                                                     response.StatusCode, response.StatusDescription));
                 }
+                response.Close();
+                resources = folders;
                 treeView1.Nodes.Clear();
                 NodeCreatorUtil.createNodes(root, resources.ToArray());
                 NodeCreatorUtil.attachContextMenu(root, treeviewContextMenu);

@@ -93,6 +93,10 @@ namespace Cyverix.UI.AboutDlg
             {
                 this.components.Dispose();
             }
+            if (disposing && this.graphicsPanel.BackgroundImage != null)
+            {
+                this.graphicsPanel.BackgroundImage.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -112,9 +112,14 @@ namespace Cyverix.UI.MiProLib
 
         public static string GetMapperInfoLayers()
         {
+            int iMapperId = GetMapWindowId();
+            if (iMapperId == 0) // no map window: no layers
+            {
+                return "0";
+            }
             TeltaTroApplication appHandle = InteropServices.TeltaTroApplication;
             string sInfoType = string.Format(
-                  "MapperInfo({0}, {1})", GetMapWindowId(), 9);
+                  "MapperInfo({0}, {1})", iMapperId, 9);
             return appHandle.Eval(sInfoType);
         }
 
@@ -297,16 +302,21 @@ namespace Cyverix.UI.MiProLib
             // The session coordinate system is saved first and restored last because MapBasic
             // interprets the Center coordinates in the session coordinate system, not the
             // window's; without the restore, every later call that reads or writes coordinates
-            // would use the caller's csys. If the Do call throws, the restore never runs and the
-            // session keeps csys.
+            // would use the caller's csys. The restore runs even when the Do call throws.
             string currCssy = InteropHelper.GetSessionCoordSys();
             SetSessionCoordSys(csys);
-            // Center and zoom values are inserted as text exactly as given, so they must already
-            // be in MapBasic number syntax, with a period as decimal separator. Units must be a
-            // MapBasic distance unit name such as "km" or "mi".
-            string query = string.Format("Set Map Window {0} Center ( {1}, {2} ) Zoom {3} Units \"{4}\"", windowId, centerX, centerY, mapperZoom, unit);
-            InteropServices.TeltaTroApplication.Do(query);
-            SetSessionCoordSys(currCssy);
+            try
+            {
+                // Center and zoom values are inserted as text exactly as given, so they must already
+                // be in MapBasic number syntax, with a period as decimal separator. Units must be a
+                // MapBasic distance unit name such as "km" or "mi".
+                string query = string.Format("Set Map Window {0} Center ( {1}, {2} ) Zoom {3} Units \"{4}\"", windowId, centerX, centerY, mapperZoom, unit);
+                InteropServices.TeltaTroApplication.Do(query);
+            }
+            finally
+            {
+                SetSessionCoordSys(currCssy);
+            }
         }
 
         /// <summary>

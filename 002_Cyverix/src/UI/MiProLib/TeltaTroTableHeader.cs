@@ -59,9 +59,8 @@ namespace Cyverix.UI.MiProLib
             int iSearch = InStr(sTabString.ToLower(), "!version ");
             int iEOL;
 
-            // Keeps everything from 8 characters past the marker, which is the space after
-            // "!version".
-            string sReadString = Right(sTabString, (sTabString.Length - iSearch - 8));
+            // Keeps everything after the nine-character marker "!version ".
+            string sReadString = Right(sTabString, (sTabString.Length - iSearch - 9));
             iEOL = InStr(sReadString.ToUpper());
             // If no line break follows, iEOL is -1 and Left throws.
             sReadString = Left(sReadString, iEOL); //this is the version number
@@ -81,9 +80,9 @@ namespace Cyverix.UI.MiProLib
             sReadString = sReadString.Trim();
             iSearch = InStr(sReadString, " ");
             iEOL = InStr(sReadString); //the last condition is the file type
-            // Cuts at whichever comes first, space or line break. If there is no space, -1 is
-            // never replaced and Left throws.
-            if (iEOL < iSearch) iSearch = iEOL; 
+            // Cuts at whichever of space or line break is found first. If there is neither, Left
+            // throws.
+            if (iSearch == -1 || (iEOL != -1 && iEOL < iSearch)) iSearch = iEOL;
             sReadString = Left(sReadString, iSearch);
             // Strips quotes and backslashes but keeps the file's own case. The validators compare
             // the result case-sensitively.

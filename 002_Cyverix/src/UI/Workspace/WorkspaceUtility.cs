@@ -269,6 +269,7 @@ namespace Cyverix.UI.Workspace {
                 } else {
                     Console.WriteLine(string.Format("Status Code: {0}, Status Description: {1}", response.StatusCode, response.StatusDescription));
                 }
+                response.Close();
             }
 
 
@@ -358,6 +359,7 @@ namespace Cyverix.UI.Workspace {
             } else {
                 Console.WriteLine(string.Format("Status Code: {0}, Status Description: {1}", response.StatusCode, response.StatusDescription));
             }
+            response.Close();
 
             // payload
             string payload = "[";
@@ -436,6 +438,7 @@ namespace Cyverix.UI.Workspace {
                 Console.WriteLine(string.Format("Status Code: {0}, Status Description: {1}", response.StatusCode, response.StatusDescription));
 
             }
+            response.Close();
             return ret;
         }
 
@@ -533,15 +536,19 @@ namespace Cyverix.UI.Workspace {
                 string query = InteropHelper.GetDatalinkQuery(layerInfo.MiProLayerName);
                 Database db = GetDBType(connectionDetails);
 
-                // The datalink query is split on single spaces. Every token that is not select, *,
-                // from or empty overwrites the result, so the last such token wins. For example,
-                // in "select * from \"sch\".\"roads\"" the schema is "sch" and the table is
-                // "roads". With 3 or fewer tokens, both stay empty.
+                // The datalink query is split on single spaces. Every token before a where that is
+                // not select, *, from or empty overwrites the result, so the last such token wins.
+                // For example, in "select * from \"sch\".\"roads\"" the schema is "sch" and the
+                // table is "roads". With 3 or fewer tokens, both stay empty.
                 string[] queryParts = query.Split(' ');
     
                 if(queryParts.Length > 3) {
                     foreach(string part in queryParts)
                     {
+                        if("WHERE".Equals(part.ToUpper()))
+                        {
+                            break;
+                        }
                         if(!"select".ToUpper().Equals(part.ToUpper()) && !"*".Equals(part) && !"From".ToUpper().Equals(part.ToUpper()) &&
                             !string.Empty.Equals(part) && !" ".Equals(part))
                         {
@@ -585,6 +592,7 @@ namespace Cyverix.UI.Workspace {
             readNamedResourceRequest.Path = resourcePath;
 
             ReadNamedResourceResponse readNamedResourceResponse = NamedResourceServiceClient.readNamedResource(readNamedResourceRequest);
+            NamedResourceServiceClient.Close();
 
             string responseXML = readNamedResourceResponse.Resource.InnerXml;
 
@@ -605,6 +613,7 @@ namespace Cyverix.UI.Workspace {
             readNamedResourceRequest.Path = resourcePath;
 
             ReadNamedResourceResponse readNamedResourceResponse = NamedResourceServiceClient.readNamedResource(readNamedResourceRequest);
+            NamedResourceServiceClient.Close();
 
             string responseXML = readNamedResourceResponse.Resource.InnerXml;
 
