@@ -76,10 +76,10 @@ namespace TeltaTro.MiPro.Interop
     }
 
     [Serializable]
-    public class MIMiamdVersionException : MIException
+    public class MIMiadmVersionException : MIException
     {
-        public MIMiamdVersionException(string assemblyName, string referencedVersion)
+        public MIMiadmVersionException(string assemblyName, string referencedVersion)
             : base(assemblyName + " was built against version " + referencedVersion + " of the interop assembly, newer than this one") { }
-        protected MIMiamdVersionException(SerializationInfo info, StreamingContext context) : base(info, context) { }
+        protected MIMiadmVersionException(SerializationInfo info, StreamingContext context) : base(info, context) { }
     }
 }

@@ -140,12 +140,12 @@ namespace TeltaTro.MiPro.Interop
 
     internal abstract class ComplexArg : Arg
     {
-        private Arg[] mem;
+        private Arg[] m_members;
 
         public Arg[] Members
         {
-            get { return mem; }
-            set { mem = value; }
+            get { return m_members; }
+            set { m_members = value; }
         }
     }
 

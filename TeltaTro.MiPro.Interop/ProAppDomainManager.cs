@@ -176,7 +176,7 @@ namespace TeltaTro.MiPro.Interop
                 if (miadmName.Name == refAssemName.Name &&
                     miadmName.Version < refAssemName.Version)
                 {
-                    throw new MIMiamdVersionException(assem.GetName().Name, refAssemName.Version.ToString());
+                    throw new MIMiadmVersionException(assem.GetName().Name, refAssemName.Version.ToString());
                 }
             }
         }
