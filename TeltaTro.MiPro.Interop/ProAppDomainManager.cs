@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Text;
-using System.Security.Permissions;
 using System.IO;
 using System.Diagnostics;
 using System.Security.Policy;

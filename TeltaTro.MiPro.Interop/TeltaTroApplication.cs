@@ -175,11 +175,9 @@ namespace TeltaTro.MiPro.Interop
         /// <param name="commandInfo">Contains the ID.</param>
         public void MenuItemHandler(string commandInfo)
         {
-            string info = commandInfo;
-
             // The command info is a comma-separated list and the menu id is the eighth field
             // (index 7); shorter strings are ignored without raising the event.
-            string[] sParts = info.Split(new char[] { ',' });
+            string[] sParts = commandInfo.Split(new char[] { ',' });
             if (sParts.Length >= 8)
             {
                 // UInt32.Parse throws on a non-numeric or negative eighth field, and that
