@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Cyverix.UI.Common;
-using Cyverix.UI.Properties;
-using Cyverix.UI;
 
 namespace Cyverix.Common.Utils
 {

@@ -6,7 +6,6 @@ using System.Net;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
-using Cyverix.Common.Utils;
 using Cyverix.UI.Common;
 
 namespace Cyverix.Common.Utils

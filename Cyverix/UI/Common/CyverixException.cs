@@ -1,7 +1,4 @@
 using System;
-using Cyverix.UI.Helper;
-using Cyverix.UI.Properties;
-using Resources = Cyverix.UI.Properties.Resources;
 using Cyverix.Common.Utils;
 
 namespace Cyverix.UI.Common

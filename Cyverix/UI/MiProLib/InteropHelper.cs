@@ -1,5 +1,4 @@
 using System;
-using System.Xml.Linq;
 using TeltaTro.MiPro.Interop;
 
 namespace Cyverix.UI.MiProLib

@@ -1,7 +1,3 @@
-using System.Net.Sockets;
-using System.Net.NetworkInformation;
-using System.Windows.Forms;
-
 namespace Cyverix.UI.Workspace
 {
     /// <summary>

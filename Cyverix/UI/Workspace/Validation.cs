@@ -1,9 +1,3 @@
-using System.Net.Sockets;
-using System.Net.NetworkInformation;
-using System.Web.Script.Serialization;
-using System.Windows.Forms;
-using System.Runtime.Serialization.Formatters.Binary;
-
 namespace Cyverix.UI.Workspace
 {
     /// <summary>
