@@ -302,7 +302,7 @@ namespace Cyverix.UI.MiProLib
             // interprets the Center coordinates in the session coordinate system, not the
             // window's; without the restore, every later call that reads or writes coordinates
             // would use the caller's csys. The restore runs even when the Do call throws.
-            string currCssy = InteropHelper.GetSessionCoordSys();
+            string currCsys = InteropHelper.GetSessionCoordSys();
             SetSessionCoordSys(csys);
             try
             {
@@ -314,17 +314,17 @@ namespace Cyverix.UI.MiProLib
             }
             finally
             {
-                SetSessionCoordSys(currCssy);
+                SetSessionCoordSys(currCsys);
             }
         }
 
         /// <summary>
         /// Sets the distance units.
         /// </summary>
-        /// <param name="distance">The distance.</param>
-        public static void SetDistanceUnits(string distance)
+        /// <param name="unit">The unit.</param>
+        public static void SetDistanceUnits(string unit)
         {
-            string sQuery = string.Format("Set Distance Units \"{0}\"", distance);
+            string sQuery = string.Format("Set Distance Units \"{0}\"", unit);
             InteropServices.TeltaTroApplication.Do(sQuery);
         }
 
@@ -646,9 +646,9 @@ namespace Cyverix.UI.MiProLib
         {
             // The backslash-delimited key names a metadata entry; a table with no such key returns
             // an empty string instead of failing.
-            string sColName = "\\DATALINK\\Query";
+            string sMetadataKey = "\\DATALINK\\Query";
 
-            string sInfoType = string.Format("GetMetadata$(\"{0}\", \"{1}\")", sTableName, sColName);
+            string sInfoType = string.Format("GetMetadata$(\"{0}\", \"{1}\")", sTableName, sMetadataKey);
             return InteropServices.TeltaTroApplication.Eval(sInfoType);
         }
 
