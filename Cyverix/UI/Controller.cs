@@ -84,10 +84,10 @@ namespace Cyverix.UI
         {
             if (string.IsNullOrEmpty(userLang))
             {
-                String userPath = AppDomain.CurrentDomain.BaseDirectory;
+                String baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
                 // Reads the config from the application base directory, not from the working
                 // directory. DTD processing and external resolution are turned off for this read.
-                string path = userPath + @"\uploader.config";
+                string path = baseDirectory + @"\uploader.config";
                 XDocument doc;
                 var readerSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
                 using (XmlReader reader = XmlReader.Create(path, readerSettings))
@@ -95,16 +95,16 @@ namespace Cyverix.UI
                     doc = XDocument.Load(reader);
                 }
 
-                IEnumerable<XElement> langNodes = from Nodes in doc.Descendants(appSettings).Elements()
-                                                  select Nodes;
+                IEnumerable<XElement> settingNodes = from node in doc.Descendants(appSettings).Elements()
+                                                     select node;
 
-                foreach (var ns in langNodes)
+                foreach (var node in settingNodes)
                 {
-                    XAttribute langTag = ns.Attribute("key");
+                    XAttribute keyAttribute = node.Attribute("key");
                     // An element without a "key" attribute, such as clear, is passed over.
-                    if (langTag != null && Constants.UserLang == langTag.Value)
+                    if (keyAttribute != null && Constants.UserLang == keyAttribute.Value)
                     {
-                        XAttribute lang = ns.Attribute("value");
+                        XAttribute lang = node.Attribute("value");
                         userLang = lang.Value;
                         break;
                     }
