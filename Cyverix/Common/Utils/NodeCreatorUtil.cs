@@ -24,17 +24,17 @@ namespace Cyverix.Common.Utils
         /// creating one only where it is missing. Adding the same path twice therefore creates no
         /// duplicates.
         /// </summary>
-        public static void populateTree(TreeNode root, string[] paths)
+        public static void populateTree(TreeNode root, string[] folders)
         {
             TreeNode curroot = root;
 
-            for (int i = 0; i < paths.Length; i++)
+            for (int i = 0; i < folders.Length; i++)
             {
                 bool folderExist = false;
                 foreach (TreeNode n in curroot.Nodes)
                 {
                     // Text is compared exactly, so case differences give separate nodes.
-                    if (n.Text.Equals(paths[i]))
+                    if (n.Text.Equals(folders[i]))
                     {
                         curroot = n;
                         folderExist = true;
@@ -44,7 +44,7 @@ namespace Cyverix.Common.Utils
 
                 if (!folderExist)
                 {
-                    TreeNode newTreeNode = new TreeNode(paths[i]);
+                    TreeNode newTreeNode = new TreeNode(folders[i]);
                     curroot.Nodes.Add(newTreeNode);
                     curroot = newTreeNode;
                 }
