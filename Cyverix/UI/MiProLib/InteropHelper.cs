@@ -25,9 +25,8 @@ namespace Cyverix.UI.MiProLib
         /// <returns></returns>
         public static int GetProWindowHandle()
         {
-            // appHandle is not used; the window id comes straight from SystemInfo(9) and is parsed
-            // as an int, which throws if the host returns a non-numeric value.
-            var appHandle = InteropServices.TeltaTroApplication;
+            // The window id comes straight from SystemInfo(9) and is parsed as an int, which
+            // throws if the host returns a non-numeric value.
             var sWindowIdForProWindow = InteropServices.TeltaTroApplication.Eval("SystemInfo(9)");
             return Int32.Parse(sWindowIdForProWindow);
         }
@@ -41,8 +40,7 @@ namespace Cyverix.UI.MiProLib
             TeltaTroApplication appHandle = InteropServices.TeltaTroApplication;
 
             string sFrontWindowID = appHandle.Eval("FrontWindow()");
-            int iFrontWindowID = Int32.Parse(sFrontWindowID);
-            return iFrontWindowID;
+            return Int32.Parse(sFrontWindowID);
         }
         public static void SaveTeltaTroWorkSpace(string pathOfWorkspace)
         {
@@ -64,8 +62,7 @@ namespace Cyverix.UI.MiProLib
             // GetMapWindowId.
             string sInfoType = string.Format("WindowInfo({0}, {1})", windowId, 3);
             string sWindowType = appHandle.Eval(sInfoType);
-            int iWindowType = Int32.Parse(sWindowType);
-            return iWindowType;
+            return Int32.Parse(sWindowType);
         }
 
         /// <summary>
@@ -105,8 +102,7 @@ namespace Cyverix.UI.MiProLib
             TeltaTroApplication appHandle = InteropServices.TeltaTroApplication;
             string sInfoType = string.Format(
                     "MapperInfo({0}, {1})", iMapperId, infoType);
-            string sTeltaTro = appHandle.Eval(sInfoType);
-            return sTeltaTro;
+            return appHandle.Eval(sInfoType);
         }
 
         public static string GetMapperInfoLayers()

@@ -22,8 +22,7 @@ namespace Cyverix.UI.MiProLib
         /// </summary>
         static string Right(string param, int length)
         {
-            int value = param.Length - length;
-            return param.Substring(value, length);
+            return param.Substring(param.Length - length, length);
         }
 
         static int InStr(string stringToSearch, string stringToFind)
