@@ -76,8 +76,7 @@ namespace Cyverix.UI
         private static WindowWrapper GetWindowWrapper(int hMainWnd)
         {
             var parentHwnd = new IntPtr(hMainWnd);
-            var iwin32Wrapper = new WindowWrapper(parentHwnd);
-            return iwin32Wrapper;
+            return new WindowWrapper(parentHwnd);
         }
 
         private static void FetchUserLanguageFromConfig()

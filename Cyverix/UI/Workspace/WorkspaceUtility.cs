@@ -475,8 +475,7 @@ namespace Cyverix.UI.Workspace {
         /// <param name="unsupportedLayerDesc">Unsupported layer description</param>
         /// <returns>Invlaid WorkspaceLayer object</returns>
         private static WorkspaceLayer AddInvalidLayer(string layerInfoName, string tableType, string unsupportedLayerDesc = "") {
-            WorkspaceLayer workspaceLayer = new WorkspaceLayer(layerInfoName, false, tableType, unsupportedLayerDesc, string.Empty);
-            return workspaceLayer;
+            return new WorkspaceLayer(layerInfoName, false, tableType, unsupportedLayerDesc, string.Empty);
         }
 
         /// <summary>
@@ -487,8 +486,7 @@ namespace Cyverix.UI.Workspace {
         /// <param name="serverPath">source tab file path from server</param>
         /// <returns>valid WorkspaceLayer object</returns>
         private static WorkspaceLayer AddValidLayer(string layerInfoName, string tableType, string serverPath) {
-            WorkspaceLayer workspaceLayer = new WorkspaceLayer(layerInfoName, true, tableType, string.Empty, serverPath);
-            return workspaceLayer;
+            return new WorkspaceLayer(layerInfoName, true, tableType, string.Empty, serverPath);
         }
 
         /// <summary>
@@ -498,8 +496,7 @@ namespace Cyverix.UI.Workspace {
         /// <returns>table tab file type</returns>
         public static string GetTabFileType(string layerInfoName) {
             string tabFile = TeltaTroTableHeader.GetTabFile(InteropHelper.GetTableInfoTabFile(layerInfoName));
-            string tabFileType = TeltaTroTableHeader.GetTabFileType(tabFile);
-            return tabFileType;
+            return TeltaTroTableHeader.GetTabFileType(tabFile);
         }
 
         private static string constructCommitExpression(string location, string layerName, string tableName) {
@@ -596,9 +593,7 @@ namespace Cyverix.UI.Workspace {
 
             string responseXML = readNamedResourceResponse.Resource.InnerXml;
 
-            Dictionary<string, string> connectionDetails =  PathHelper.getConnectionDetails(responseXML);
-            
-            return connectionDetails;
+            return PathHelper.getConnectionDetails(responseXML);
 
         }
 
@@ -636,7 +631,7 @@ namespace Cyverix.UI.Workspace {
         }
 
         private static Dictionary<string, int> GetUnits() {
-            Dictionary<string, int> units = new Dictionary<string, int>()
+            return new Dictionary<string, int>()
             { {"yd",4},
                 {"survey ft",8},
                 {"rd",32},
@@ -651,8 +646,6 @@ namespace Cyverix.UI.Workspace {
                 {"ch",31},
                 {"cm",6}
             };
-
-            return units;
         }
 
         private static Database GetDBType(Dictionary<string, string> attrs) {
