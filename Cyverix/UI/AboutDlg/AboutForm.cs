@@ -66,7 +66,7 @@ namespace Cyverix.UI.AboutDlg
             graphicsPanel.BackgroundImage = new Bitmap(typeof(AboutForm), "about.png");
             productNameLbl.Text = Resources.SpectrumUploader;
             // This is the assembly's product version taken from Control.ProductVersion.
-            productVersionLbl.Text = ProductVersion.ToString();
+            productVersionLbl.Text = ProductVersion;
             copyrightStatementLbl.Text = Resources.CopyrightStatement;
             closeBtn.Text = Resources.CLOSE;
         }

@@ -36,7 +36,7 @@ namespace Cyverix.UI.Workspace {
                 }
                 InteropHelper.SaveTeltaTroWorkSpace(GetCyverixMapWorkspace());
             } catch(Exception e) {
-                throw new CyverixExpectedUserException(e.Message.ToString());
+                throw new CyverixExpectedUserException(e.Message);
             }
         }
 
