@@ -106,7 +106,7 @@ namespace Cyverix.UI.Workspace {
                     // rises to 2, 3 and so on. Because the check below needs a count above 1, the
                     // first layer met in the top-down loop stays valid and every later layer with
                     // the same tab file is marked DUPLICATE.
-                    layerNameList[layerTabFileName] = layerNameList[layerTabFileName] = layerNameList[layerTabFileName] + 1;
+                    layerNameList[layerTabFileName] = layerNameList[layerTabFileName] + 1;
                 }
 
                 if(IsDuplicate(layerNameList, layerTabFileName)) {
