@@ -76,9 +76,9 @@ namespace Cyverix.Common.Utils
                 var requestFact = new WebRequestFactory();
 
                 var authentication = UI.AuthenticationSingleton.Instance;
-                var apiServiceRequest = repositoryInfo.Server +
-                                        "/rest/Spatial/NamedResourceService/internal/resources?type=Folder&descendants=true";
-                WebRequest request = requestFact.CreateWebRequest(apiServiceRequest, "application/json", authentication.Token);
+                var uri = repositoryInfo.Server +
+                          "/rest/Spatial/NamedResourceService/internal/resources?type=Folder&descendants=true";
+                WebRequest request = requestFact.CreateWebRequest(uri, "application/json", authentication.Token);
                 HttpWebResponse response = null;
 
                 try
@@ -101,11 +101,11 @@ namespace Cyverix.Common.Utils
                     using (Stream stream = response.GetResponseStream())
                     {
                         var ser = new DataContractJsonSerializer(typeof(FolderResource));
-                        var obj = (FolderResource)ser.ReadObject(stream);
+                        var folderResource = (FolderResource)ser.ReadObject(stream);
 
-                        for (int i = 0; i < obj.details.content.Length; i++)
+                        for (int i = 0; i < folderResource.details.content.Length; i++)
                         {
-                            folders.Add(obj.details.content[i].name);
+                            folders.Add(folderResource.details.content[i].name);
                         }
                     }
                 }
