@@ -129,8 +129,8 @@ namespace Cyverix.UI
         /// <returns>A ConnectionConfig instance with repository information</returns>
         public static Cyverix.Common.Utils.ConnectionConfig GetConnectionConfig()
         {
-            String uploaderXmlDir = GetUploadConfigFile();
-            return GetRepoInfo(uploaderXmlDir);
+            String configFilePath = GetUploadConfigFile();
+            return GetRepoInfo(configFilePath);
         }
 
         /// <summary>
@@ -205,8 +205,8 @@ namespace Cyverix.UI
                 childServers.AppendChild(e);
             }
             parentUserSettings.AppendChild(childServers);
-            String uploaderXmlDir = GetUploadConfigFile();
-            XmlTextWriter xmlWriter = new XmlTextWriter(uploaderXmlDir, null);
+            String configFilePath = GetUploadConfigFile();
+            XmlTextWriter xmlWriter = new XmlTextWriter(configFilePath, null);
             xmlWriter.Formatting = Formatting.Indented;
             xmlDoc.Save(xmlWriter);
             xmlWriter.Close();
@@ -218,15 +218,15 @@ namespace Cyverix.UI
         /// <returns>Returns the List of the servers saved in config file.</returns>
         private static List<Server> GetSavedServersFromConfig()
         {
-            String uploaderXmlDir = GetUploadConfigFile();
+            String configFilePath = GetUploadConfigFile();
             List<Server> servers = new List<Server>();
-            if (File.Exists(uploaderXmlDir))
+            if (File.Exists(configFilePath))
             {
                 try
                 {
                     XmlDocument xmlDoc = new XmlDocument();
                     xmlDoc.XmlResolver = null;
-                    xmlDoc.Load(uploaderXmlDir);
+                    xmlDoc.Load(configFilePath);
                     XmlNamespaceManager nsmgr = new XmlNamespaceManager(xmlDoc.NameTable);
                     nsmgr.AddNamespace("applicationsettings", "www.lanvario.com/as");
                     foreach (XmlElement element in xmlDoc.DocumentElement.ChildNodes)
@@ -311,14 +311,14 @@ namespace Cyverix.UI
         /// <param name="connConfig">Server Connection Details.</param>
         public static void SaveConnConfigDetails(ConnectionConfig connConfig)
         {
-            String uploaderXmlDir = GetUploadConfigFile();
+            String configFilePath = GetUploadConfigFile();
             // Only copy the existing config file if there is one there already
-            if (File.Exists(uploaderXmlDir))
+            if (File.Exists(configFilePath))
             {
                 // The backup sits beside the settings file with "_" appended; RevertUploadConfig
                 // and DeleteTempConfigFile rely on that name.
-                string placeholderPath = uploaderXmlDir + "_";
-                File.Copy(uploaderXmlDir, placeholderPath, true);
+                string backupPath = configFilePath + "_";
+                File.Copy(configFilePath, backupPath, true);
             }
 
             SaveRepoInfo(connConfig);
@@ -331,11 +331,11 @@ namespace Cyverix.UI
         /// </summary>
         public static void DeleteTempConfigFile()
         {
-            String uploaderXmlDir = GetUploadConfigFile();
-            string filePath = uploaderXmlDir + "_";
-            if (File.Exists(filePath))
+            String configFilePath = GetUploadConfigFile();
+            string backupPath = configFilePath + "_";
+            if (File.Exists(backupPath))
             {
-                File.Delete(filePath);
+                File.Delete(backupPath);
             }
         }
 
@@ -346,22 +346,22 @@ namespace Cyverix.UI
         /// </summary>
         public static void RevertUploadConfig()
         {
-            String uploaderXmlDir = GetUploadConfigFile();
-            string placeholderPath = uploaderXmlDir + "_";
-            if (File.Exists(placeholderPath))
+            String configFilePath = GetUploadConfigFile();
+            string backupPath = configFilePath + "_";
+            if (File.Exists(backupPath))
             {
                 // Restores the pre-upload file, then removes the backup so a later revert cannot
                 // apply it again.
-                File.Copy(placeholderPath, uploaderXmlDir, true);
-                File.Delete(placeholderPath);
+                File.Copy(backupPath, configFilePath, true);
+                File.Delete(backupPath);
             }
             else // There was no config file to delete originally
             {
                 // No backup means no file existed before the upload, so removing the new one
                 // restores the original state.
-                if (File.Exists(uploaderXmlDir))
+                if (File.Exists(configFilePath))
                 {
-                    File.Delete(uploaderXmlDir);
+                    File.Delete(configFilePath);
                 }
             }
         }
