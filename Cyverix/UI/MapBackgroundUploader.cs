@@ -52,12 +52,12 @@ namespace Cyverix.UI
                 // Determine is Save or an Update operation
                 AddNamedResourceResponse addResponse = null;
                 UpdateNamedResourceResponse updateResponse = null;
-                bool upload = true;
-                // The upload flag is true for the update path and false for the add path; it only
+                bool isUpdate = true;
+                // The isUpdate flag is true for the update path and false for the add path; it only
                 // selects which response supplies WasSuccessful below.
                 if (!m_bMapExists)
                 {
-                    upload = false;
+                    isUpdate = false;
                     AddNamedResourceRequest request = new AddNamedResourceRequest();
                     request.Resource = xmlDoc.DocumentElement;
                     request.Path = requestedPath;
@@ -86,7 +86,7 @@ namespace Cyverix.UI
                 
                 this.PctComplete = 90;
 
-                if (upload)
+                if (isUpdate)
                 {
                     this.WasSuccessful = updateResponse.Status;
                 }
@@ -101,22 +101,22 @@ namespace Cyverix.UI
                 this.PctComplete = 100;
                 this.ChangeStatus(worker, this.WasSuccessful ? UploadEventId.UploadSuccessful : UploadEventId.UploadFailed);
             }
-            catch (CommunicationException udtex)
+            catch (CommunicationException commEx)
             {
-                this.LastException = udtex;
+                this.LastException = commEx;
                 // The channel is aborted after a communication or timeout fault because it cannot
                 // be reused; a later Dispose then calls Close on it.
                 this.namedResourceServiceClient.Abort();
                 this.PctComplete = 100;
                 // The server's message prefix marks an existing path; it is reported as
                 // ResourceExists rather than a general communication error.
-                if (udtex.InnerException != null && udtex.InnerException.Message.StartsWith("NamedResourceEx_InvalidPathExists"))
+                if (commEx.InnerException != null && commEx.InnerException.Message.StartsWith("NamedResourceEx_InvalidPathExists"))
                 {
-                    this.ChangeStatus(worker, UploadEventId.ResourceExists, udtex.InnerException.Message);
+                    this.ChangeStatus(worker, UploadEventId.ResourceExists, commEx.InnerException.Message);
                 }
                 else
                 {
-                    this.ChangeStatus(worker, UploadEventId.CommunicationError, udtex);
+                    this.ChangeStatus(worker, UploadEventId.CommunicationError, commEx);
                 }
             }
             catch (TimeoutException tex)
@@ -141,16 +141,16 @@ namespace Cyverix.UI
         /// Returns true or throws; a cleared or uncleared cache is reported only through status
         /// events.
         /// </summary>
-        private bool ClearLegendCache(BackgroundWorker worker, String mapName)
+        private bool ClearLegendCache(BackgroundWorker worker, String mapPath)
         {
             string result;
 
             SpectrumServicesFactory serviceFactory = new SpectrumServicesFactory(this.connectionConfig);
-            ClearCacheServiceClient clientCache = serviceFactory.CreateClearCacheServiceClient();
+            ClearCacheServiceClient clearCacheClient = serviceFactory.CreateClearCacheServiceClient();
 
             try
             {
-                result = clientCache.clearCache("", mapName);
+                result = clearCacheClient.clearCache("", mapPath);
 
                 if (result.Equals("Legend cache cleared."))
                 {
@@ -163,7 +163,7 @@ namespace Cyverix.UI
             }
             catch (System.Exception e)
             {
-                throw new LegendCacheException(e, mapName);
+                throw new LegendCacheException(e, mapPath);
             }
 
             return true;
@@ -177,19 +177,19 @@ namespace Cyverix.UI
         {
             bool isSuccessful = true;
 
-            foreach (var layerName in this.layersToDelete)
+            foreach (var layerEntry in this.layersToDelete)
             {
                 var request = new DeleteNamedResourceRequest();
                 // Deletion is not forced, so a layer still referenced by another resource stays
                 // and is logged as a failure.
                 request.ForceDeleteReferencedResource = false;
-                request.Path = PathHelper.GetPath(connectionConfig.RepositoryPath, NamedResourcePath.NamedLayers, layerName.Value);
-                request.id = layerName.Value;
+                request.Path = PathHelper.GetPath(connectionConfig.RepositoryPath, NamedResourcePath.NamedLayers, layerEntry.Value);
+                request.id = layerEntry.Value;
 
                 DeleteNamedResourceResponse response = this.namedResourceServiceClient.deleteNamedResource(request);
                 if (!response.Status)
                 {
-                    CyverixLogger.LogError("Faled to delete layer: " + layerName.Value);
+                    CyverixLogger.LogError("Faled to delete layer: " + layerEntry.Value);
                 }
             }
 

@@ -67,11 +67,11 @@ namespace Cyverix.UI
                 this.PctComplete = 100;
                 this.ChangeStatus(worker, UploadEventId.UploadSuccessful);
             }
-            catch (CommunicationException udtex)
+            catch (CommunicationException commEx)
             {
-                this.LastException = udtex;
+                this.LastException = commEx;
                 this.PctComplete = 100;
-                this.ChangeStatus(worker, UploadEventId.CommunicationError, udtex);
+                this.ChangeStatus(worker, UploadEventId.CommunicationError, commEx);
             }
             catch (TimeoutException tex)
             {
