@@ -219,7 +219,7 @@ namespace Cyverix.UI
             // These handlers run on the thread that started the worker when it has a
             // synchronization context, so subscribers may touch UI there.
             this.backgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.RunWorkerCompleted);
-            this.backgroundWorker.ProgressChanged += new ProgressChangedEventHandler(this.m_backgroundWorker_ProgressChanged);
+            this.backgroundWorker.ProgressChanged += new ProgressChangedEventHandler(this.backgroundWorker_ProgressChanged);
 
             this.WasSuccessful = false;
         }
@@ -258,7 +258,7 @@ namespace Cyverix.UI
         /// </summary>
         /// <param name="sender">The object that raised the event.</param>
         /// <param name="e">Arguments to the event.</param>
-        private void m_backgroundWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        private void backgroundWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             // UserState is always the UploadStatusEventArgs built by ChangeStatus, so the cast
             // holds as long as only ChangeStatus calls ReportProgress.
@@ -363,18 +363,18 @@ namespace Cyverix.UI
         /// </summary>
         protected void ChangeStatus(BackgroundWorker worker, UploadEventId newStatus, Exception ex)
         {
-            StringBuilder temp = new StringBuilder();
+            StringBuilder message = new StringBuilder();
             if (ex != null)
             {
-                temp.AppendLine(ex.Message);
+                message.AppendLine(ex.Message);
                 while ((ex = ex.InnerException) != null)
                 {
-                    temp.AppendLine(ex.Message);
+                    message.AppendLine(ex.Message);
                 }
             }
 
 
-            this.ChangeStatus(worker, newStatus, temp.ToString());
+            this.ChangeStatus(worker, newStatus, message.ToString());
         }
 
         /// <summary>
