@@ -63,15 +63,15 @@ public partial class UploadHelper
         // Only layers whose lowered name starts with the map name plus the layer prefix are kept.
         // Keys are copied first because the dictionary cannot be changed while it is enumerated.
         string namedLayerPrefix = (map.ToLower()+UploaderConstants.LAYER_NAME_PREFIX).ToLower(CultureInfo.CurrentCulture);
-        string[] key = new string[namedLayers.Keys.Count];
+        string[] layerKeys = new string[namedLayers.Keys.Count];
 
-        namedLayers.Keys.CopyTo(key, 0);
+        namedLayers.Keys.CopyTo(layerKeys, 0);
 
-        foreach (string layerName in key)
+        foreach (string layerKey in layerKeys)
         {
-            if (namedLayers[layerName].ToLower(CultureInfo.CurrentCulture).StartsWith(namedLayerPrefix) == false)
+            if (namedLayers[layerKey].ToLower(CultureInfo.CurrentCulture).StartsWith(namedLayerPrefix) == false)
             {
-                namedLayers.Remove(layerName);
+                namedLayers.Remove(layerKey);
             } 
         }
     }

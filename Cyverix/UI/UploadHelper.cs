@@ -556,19 +556,19 @@ public partial class UploadHelper : IDisposable
             // here.
             m_cScheduledUploads = m_uploaders.Count;
 
-            Dictionary<string, BackgroundUploader>.ValueCollection value = null;
+            Dictionary<string, BackgroundUploader>.ValueCollection firstGroup = null;
             if (!m_IsTableUploadSelected)
             {
-                value = this.m_layerUploaders.Values;
+                firstGroup = this.m_layerUploaders.Values;
             }
             else
             {
-                value = this.m_tableUploaders.Values;
+                firstGroup = this.m_tableUploaders.Values;
             }
 
             // First() throws if the chosen dictionary is empty. At least one table, or one layer
             // when no table is selected, must be added before this call.
-            BackgroundUploader firstWorker = value.First();
+            BackgroundUploader firstWorker = firstGroup.First();
             firstWorker.DoUpload();
         }
         
