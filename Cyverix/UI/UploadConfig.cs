@@ -129,8 +129,7 @@ namespace Cyverix.UI
         /// <returns>A ConnectionConfig instance with repository information</returns>
         public static Cyverix.Common.Utils.ConnectionConfig GetConnectionConfig()
         {
-            String configFilePath = GetUploadConfigFile();
-            return GetRepoInfo(configFilePath);
+            return GetRepoInfo(GetUploadConfigFile());
         }
 
         /// <summary>

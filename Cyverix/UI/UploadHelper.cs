@@ -702,7 +702,6 @@ public partial class UploadHelper : IDisposable
             DeleteNamedResourceResponse response = deleteNrsClient.deleteNamedResource(deleteReq);
             deleteNrsClient.Close();
 
-            UploadStatusEventArgs args = new UploadStatusEventArgs();
             if (response.Status)
             {
                 // Any deletion makes the cached repository listings stale.
@@ -935,7 +934,7 @@ public partial class UploadHelper : IDisposable
         // This is integer division, so the average is truncated before it is scaled. Sums of 150
         // over 2 uploaders give 75.
         double pctAvg = pctSum / m_uploaders.Count;
-        var fraction = (double)pctAvg / 100.0;
+        var fraction = pctAvg / 100.0;
 
         // Preparation takes the first 30 percent, and the remaining 70 is scaled by the average.
         // An average of 50 gives 30 + 0.5 * 70 = 65.

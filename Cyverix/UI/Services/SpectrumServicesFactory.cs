@@ -58,10 +58,9 @@ namespace Cyverix.UI.Services
         public AccountManagerServiceClient CreateAccountManagerServiceClient()
         {
             AccountManagerServiceClient client = new AccountManagerServiceClient(GetBasicHttpBinding(), GetEndpointAddress(ACCOUNT_MANAGER_SERVICE_URL));
-            AuthenticationSingleton authInstance = AuthenticationSingleton.Instance;
             // Reads the token at creation time, so a client made before the token is set or
             // refreshed sends the old value.
-            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", authInstance.Token)));
+            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", AuthenticationSingleton.Instance.Token)));
             return client;
         }
 
@@ -77,8 +76,7 @@ namespace Cyverix.UI.Services
         public NamedResourceServiceInterfaceClient CreateNamedResourceServiceClient(EventHandler<listNamedResourcesCompletedEventArgs> eventHandler)
         {
             NamedResourceServiceInterfaceClient client = new NamedResourceServiceInterfaceClient(GetBasicHttpBinding(), GetEndpointAddress(NAMED_RESOURCE_SERVICE_URL));
-            AuthenticationSingleton authInstance = AuthenticationSingleton.Instance;
-            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", authInstance.Token)));
+            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", AuthenticationSingleton.Instance.Token)));
             if (eventHandler != null)
             {
                 client.listNamedResourcesCompleted += new EventHandler<listNamedResourcesCompletedEventArgs>(eventHandler);
@@ -89,8 +87,7 @@ namespace Cyverix.UI.Services
         public FeatureServiceInterfaceClient CreateFeatureServiceInterfaceClient(EventHandler<listTableNamesCompletedEventArgs> eventHandler)
         {
             FeatureServiceInterfaceClient client = new FeatureServiceInterfaceClient(GetBasicHttpBinding(), GetEndpointAddress(FEATURE_SERVICE_URL));
-            AuthenticationSingleton authInstance = AuthenticationSingleton.Instance;
-            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", authInstance.Token)));
+            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", AuthenticationSingleton.Instance.Token)));
             if (eventHandler != null)
             {
                 client.listTableNamesCompleted += new EventHandler<listTableNamesCompletedEventArgs>(eventHandler);
@@ -101,8 +98,7 @@ namespace Cyverix.UI.Services
         public MappingServiceInterfaceClient CreateMappingServiceInterfaceClient(EventHandler<listNamedMapsCompletedEventArgs> eventHandler)
         {
             MappingServiceInterfaceClient client = new MappingServiceInterfaceClient(GetBasicHttpBinding(), GetEndpointAddress(MAPPING_SERVICE_URL));
-            AuthenticationSingleton authInstance = AuthenticationSingleton.Instance;
-            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", authInstance.Token)));
+            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", AuthenticationSingleton.Instance.Token)));
             if (eventHandler != null)
             {
                 client.listNamedMapsCompleted += new EventHandler<listNamedMapsCompletedEventArgs>(eventHandler);
@@ -114,32 +110,28 @@ namespace Cyverix.UI.Services
         public SpatialConnectionManagerServiceClient CreateConnectionManagerServiceClient()
         {
             SpatialConnectionManagerServiceClient client = new SpatialConnectionManagerServiceClient(GetBasicHttpBinding(), GetEndpointAddress(SPATIAL_CONNECTION_MANAGER_SERVICE_URL));
-            AuthenticationSingleton authInstance = AuthenticationSingleton.Instance;
-            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", authInstance.Token)));
+            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", AuthenticationSingleton.Instance.Token)));
             return client;
         } 
 
         public AclManagerServiceClient CreateAclManagerServiceClient()
         {
             AclManagerServiceClient client = new AclManagerServiceClient(GetBasicHttpBinding(), GetEndpointAddress(ACL_MANAGER_SERVICE_URL));
-            AuthenticationSingleton authInstance = AuthenticationSingleton.Instance;
-            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", authInstance.Token)));
+            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", AuthenticationSingleton.Instance.Token)));
             return client;
         }
 
         public SecurityProductServiceImplClient CreateSecurityProductServiceImplClient()
         {
             SecurityProductServiceImplClient client = new SecurityProductServiceImplClient(GetBasicHttpBinding(), GetEndpointAddress(SECURITY_PRODOCT_SERVICE_URL));
-            AuthenticationSingleton authInstance = AuthenticationSingleton.Instance;
-            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", authInstance.Token)));
+            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", AuthenticationSingleton.Instance.Token)));
             return client;
         }
 
         public ClearCacheServiceClient CreateClearCacheServiceClient()
         {
             ClearCacheServiceClient client = new ClearCacheServiceClient(GetBasicHttpBinding(), GetEndpointAddress(CLEAR_CACHE_SERVICE_URL));
-            AuthenticationSingleton authInstance = AuthenticationSingleton.Instance;
-            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", authInstance.Token)));
+            client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", AuthenticationSingleton.Instance.Token)));
             return client;
         }
 
