@@ -2,7 +2,6 @@ namespace Cyverix.UI
 {
     using System;
 
-    using Cyverix.Common.Utils;
 
     /// <summary>
     /// Caught by PermissionsWorker and reported as ChangePermissionsFailed.

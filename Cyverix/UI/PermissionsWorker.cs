@@ -6,8 +6,6 @@ namespace Cyverix.UI
 
     using Cyverix.Common.Utils;
     using Cyverix.UI.Services;
-    using Cyverix.UI.NamedResourceServiceReference;
-    using Cyverix.UI.Properties;
 
     using System.ServiceModel;
 

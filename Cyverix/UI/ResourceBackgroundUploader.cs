@@ -7,7 +7,6 @@ namespace Cyverix.UI
 
     using Cyverix.Common.Utils;
     using Cyverix.UI.NamedResourceServiceReference;
-    using Cyverix.UI.Services;
 
     /// <summary>
     /// Uploads a data source definition, adding it or overwriting it depending on whether it

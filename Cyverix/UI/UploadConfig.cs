@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
-using System.Security.Cryptography;
 using System.Xml;
 using Cyverix.Common.Utils;
-using Cyverix.UI.Helper;
 
 namespace Cyverix.UI
 {

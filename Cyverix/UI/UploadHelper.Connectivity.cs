@@ -1,17 +1,8 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
-using System.IO.Compression;
-using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.Threading;
 using System.Globalization;
-using Cyverix.UI.MappingServiceReference;
-using Cyverix.UI.FeatureServiceReference;
 using Cyverix.UI.NamedResourceServiceReference;
 using Cyverix.Common.Utils;
-using Cyverix.UI.Services;
-using System.Xml.XPath;
 
 namespace Cyverix.UI
 {

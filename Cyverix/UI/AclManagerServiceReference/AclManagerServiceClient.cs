@@ -1,9 +1,3 @@
-using Cyverix.UI.AclManagerServiceReference;
-using System;
-using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.ServiceModel.Description;
-using System.Web;
 namespace Cyverix.UI.AclManagerServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

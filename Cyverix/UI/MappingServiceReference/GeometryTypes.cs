@@ -1,10 +1,5 @@
 namespace Cyverix.UI.MappingServiceReference {
-  using System.Diagnostics;
-  using System.Xml.Serialization;
   using System;
-  using System.ComponentModel;
-  using System.Xml;
-  using System.ServiceModel;
 
   [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.teltatro.com/midev/service/geometries/v1")]
   [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1067.0")]

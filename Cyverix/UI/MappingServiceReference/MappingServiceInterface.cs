@@ -1,7 +1,5 @@
 namespace Cyverix.UI.MappingServiceReference
 {
-    using System.Xml.Serialization;
-    using System;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.teltatro.com/midev/service/mapping/ws/v1", ConfigurationName="MappingServiceReference.MappingServiceInterface")]

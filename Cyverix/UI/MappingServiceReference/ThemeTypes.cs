@@ -1,5 +1,4 @@
 namespace Cyverix.UI.MappingServiceReference {
-    using System.Xml.Serialization;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1067.0")]

@@ -1,6 +1,5 @@
 namespace Cyverix.UI.Security
 {
-    using System.Linq;
     using System.ServiceModel;
 
     using Cyverix.Common.Utils;
@@ -8,7 +7,6 @@ namespace Cyverix.UI.Security
     using Cyverix.UI.Helper;
     using Cyverix.UI.Properties;
     using Cyverix.UI.Services;
-    using System.Web;
     using Cyverix.UI.SecurityProductServiceReference;
     using Cyverix.UI.AccountManagerServiceReference;
     using System;

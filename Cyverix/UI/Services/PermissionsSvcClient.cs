@@ -1,10 +1,7 @@
-using Cyverix.Common.Utils;
 using Cyverix.UI.AclManagerServiceReference;
-using Cyverix.UI.Properties;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using System.ServiceModel;
 using System.Threading;
 

@@ -1,12 +1,8 @@
 using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.ServiceModel.Description;
-using System.ServiceModel.Dispatcher;
 using System.Web;
 using Cyverix.Common.Utils;
 using Cyverix.UI.AccountManagerServiceReference;
 using Cyverix.UI.AclManagerServiceReference;
-using Cyverix.UI.Helper;
 using Cyverix.UI.SecurityProductServiceReference;
 using Cyverix.UI.TokenServiceManagerReference;
 using Cyverix.UI.FeatureServiceReference;
@@ -184,7 +180,6 @@ namespace Cyverix.UI.Services
 
 namespace Cyverix.UI.Services
 {
-    using System;
     using System.ServiceModel.Description;
     using System.ServiceModel.Channels;
     using System.ServiceModel.Dispatcher;
