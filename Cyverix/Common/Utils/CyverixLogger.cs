@@ -1,4 +1,4 @@
-using bus=System;
+using System;
 using System.Text;
 
 namespace Cyverix.Common.Utils
@@ -8,7 +8,7 @@ namespace Cyverix.Common.Utils
         /// <summary>
         /// log a exception with a nested message
         /// </summary>
-        public static void LogError(bus.Exception ex)
+        public static void LogError(Exception ex)
         {
             FileSystemLogger.writeEntry(NestedMessage(ex),FileSystemLogger.ERROR);
         }
@@ -27,13 +27,13 @@ namespace Cyverix.Common.Utils
 
         public static void LogWarning(string formatString, object[] parameters)
         {
-            bus.String msg = bus.String.Format(formatString, parameters);               
+            String msg = String.Format(formatString, parameters);               
 			LogWarning(msg);
 		}
 		
         public static void LogInfo(string formatString, object[] parameters)
         {
-			bus.String msg = bus.String.Format(formatString, parameters);
+			String msg = String.Format(formatString, parameters);
 			LogInfo(msg);
 		}
 		
@@ -43,23 +43,23 @@ namespace Cyverix.Common.Utils
             FileSystemLogger.writeEntry(message,FileSystemLogger.INFO);
 		}
 		
-        static string NestedMessage(bus.Exception ex)
+        static string NestedMessage(Exception ex)
         {
-			bus.Text.StringBuilder sb = new bus.Text.StringBuilder();
-            for (bus.Exception scan = ex; scan != null; scan = scan.InnerException)
+			StringBuilder sb = new StringBuilder();
+            for (Exception scan = ex; scan != null; scan = scan.InnerException)
             {
                 sb.Append("===========" + scan.GetType().ToString() + "===========");
-				sb.Append(bus.Environment.NewLine);
+				sb.Append(Environment.NewLine);
 				sb.Append("---" + scan.Message + "---");
-				sb.Append(bus.Environment.NewLine);
+				sb.Append(Environment.NewLine);
 				sb.Append(scan.StackTrace);
-				sb.Append(bus.Environment.NewLine);
+				sb.Append(Environment.NewLine);
 			}
 			
-			sb.Append(bus.Environment.NewLine);
+			sb.Append(Environment.NewLine);
 			sb.Append("Timestamp: ");
-            sb.Append(bus.DateTime.Now.ToString());
-			sb.Append(bus.Environment.NewLine);
+            sb.Append(DateTime.Now.ToString());
+			sb.Append(Environment.NewLine);
 			sb.Append("================================");
             return sb.ToString();
         }
