@@ -43,17 +43,17 @@ namespace Cyverix.Common.Utils.xml
             // The data source definition id is substituted into the XPath template.
             string xpathStr = string.Format(UploaderConstants.XPATH_DATA_SRC_NAME, dataSrcDefId);
             // Assumes the definition exists; a null result makes both branches below throw.
-            XmlNode dataSrcDefXml = workspaceDoc.DocumentElement.SelectSingleNode(xpathStr, nsManager);
+            XmlNode dataSourceNameNode = workspaceDoc.DocumentElement.SelectSingleNode(xpathStr, nsManager);
             string tableName = "";
             if (workspaceLayerInfoList != null)
             {
                 // The inner text of the data source name is matched against layer names to find
                 // the stored table name.
-                tableName = dataSrcDefXml.InnerText;
+                tableName = dataSourceNameNode.InnerText;
 
-                WorkspaceLayerInfo layerInfo = workspaceLayerInfoList.Find((WorkspaceLayerInfo layerInfo2) =>
+                WorkspaceLayerInfo layerInfo = workspaceLayerInfoList.Find((WorkspaceLayerInfo candidate) =>
                 {
-                    return WorkspaceOperations.LayerNamesEqual(layerInfo2, tableName);
+                    return WorkspaceOperations.LayerNamesEqual(candidate, tableName);
                 });
 
                 // Find returns null when no layer matches, so this line would throw
@@ -64,8 +64,8 @@ namespace Cyverix.Common.Utils.xml
             {
                 // Without a layer info list, the table name comes from the FileName sibling, with
                 // its extension removed; for example "roads.tab" gives "roads".
-                XmlNode tableNode = WorkspaceOperations.FindChild(dataSrcDefXml.ParentNode, "FileName");
-                tableName = Path.GetFileNameWithoutExtension(tableNode.InnerText);
+                XmlNode fileNameNode = WorkspaceOperations.FindChild(dataSourceNameNode.ParentNode, "FileName");
+                tableName = Path.GetFileNameWithoutExtension(fileNameNode.InnerText);
             }
 
             return tableName;
