@@ -316,7 +316,7 @@ namespace Cyverix.Common.Utils
             SetDestinationPath(datasource, dataSourceName);
         }
 
-        private String PrependSlash(String tableName)
+        private String AppendSlash(String tableName)
         {
             return tableName += "/";
         }
