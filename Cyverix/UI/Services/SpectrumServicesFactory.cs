@@ -25,7 +25,7 @@ namespace Cyverix.UI.Services
         /// this always remains same.
         /// </summary>
         private const string ACL_MANAGER_SERVICE_URL = @"/managers/AclManagerService";
-        private const string SECURITY_PRODOCT_SERVICE_URL = @"/productapi/SecurityProductService";
+        private const string SECURITY_PRODUCT_SERVICE_URL = @"/productapi/SecurityProductService";
         private const string ACCOUNT_MANAGER_SERVICE_URL = @"/managers/AccountManagerService";
         private const string NAMED_RESOURCE_SERVICE_URL = @"/soap/NamedResourceService";
         private const string SPATIAL_CONNECTION_MANAGER_SERVICE_URL = @"/managers/SpatialConnectionManager";
@@ -119,7 +119,7 @@ namespace Cyverix.UI.Services
 
         public SecurityProductServiceImplClient CreateSecurityProductServiceImplClient()
         {
-            SecurityProductServiceImplClient client = new SecurityProductServiceImplClient(GetBasicHttpBinding(), GetEndpointAddress(SECURITY_PRODOCT_SERVICE_URL));
+            SecurityProductServiceImplClient client = new SecurityProductServiceImplClient(GetBasicHttpBinding(), GetEndpointAddress(SECURITY_PRODUCT_SERVICE_URL));
             client.Endpoint.Behaviors.Add(new CustomEndpointBehavior("Authorization", string.Format("Bearer {0}", AuthenticationSingleton.Instance.Token)));
             return client;
         }
